@@ -1,0 +1,12 @@
+namespace TBProvider
+{
+    public class LookupTermsResult
+    {
+        public TBHitsPerSegment[] Result;
+
+        public LookupTermsResult()
+        {
+
+        }
+    }
+}
