@@ -5,6 +5,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.Security;
 using System.Threading.Tasks;
+using System.Security.Authentication;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
 
@@ -155,7 +156,7 @@ namespace Common.RentaZoServerTypes
 		/// <summary>
 		/// Makes a request and returns a result.
 		/// </summary>
-		public async Task<T> Request<T>(HttpMethod method, string url, object param)
+		public async Task<T> Request<T>(HttpMethod method, string url, object param = null)
 		{
 			var responseMessage = await getResponseMessage(method, url, param).ConfigureAwait(false);
 			if (responseMessage == null)

@@ -31,7 +31,8 @@ namespace TBProvider
             {
                 Definition = ltLangItem.TermItems[0].Definition;
                 Id = ltLangItem.TermItems[0].Id;
-                TermItems = null;
+                TermItems = (ltLangItem.TermItems[0].TermEntries == null) ? null :
+                    ltLangItem.TermItems[0].TermEntries.Select(term => new TermItem(term)).ToArray();
             }
             Language = ltLangItem.Language;
             NeedsModeration = false;

@@ -38,7 +38,7 @@ namespace TBProvider
 
         public TBInfo(Common.LT_TMTBServiceReference.TBInfo LTTBInfo)
         {
-            AccessLevel = LTTBInfo.AccessLevel;
+            AccessLevel = (Common.ResourceAccessLevel)LTTBInfo.AccessLevel;
             Client = LTTBInfo.Client;
             Domain = LTTBInfo.Domain;
             FriendlyName = LTTBInfo.FriendlyName;

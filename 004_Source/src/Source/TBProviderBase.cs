@@ -171,8 +171,8 @@ namespace TBProvider
 
             foreach (TBInfo tb in this.usedResources)
             {
-                if (tb.Purpose != ResourcePurposes.LT &&
-                    tb.Purpose != ResourcePurposes.L) continue;
+                if (tb.Purpose != ResourcePurposes.LookupUpdate &&
+                    tb.Purpose != ResourcePurposes.Lookup) continue;
 
                 if (strictSublang == true)
                 {
@@ -203,8 +203,8 @@ namespace TBProvider
             var result = new List<TBInfo>();
             foreach (TBInfo tb in this.usedResources)
             {
-                if (tb.Purpose != ResourcePurposes.LT &&
-                    tb.Purpose != ResourcePurposes.L) continue;
+                if (tb.Purpose != ResourcePurposes.LookupUpdate &&
+                    tb.Purpose != ResourcePurposes.Lookup) continue;
 
                 foreach (string lang in languages)
                 {
@@ -247,8 +247,8 @@ namespace TBProvider
 
             foreach (TBInfo tb in this.usedResources)
             {
-                if (tb.Purpose != ResourcePurposes.LT &&
-                    tb.Purpose != ResourcePurposes.T) continue;
+                if (tb.Purpose != ResourcePurposes.LookupUpdate &&
+                    tb.Purpose != ResourcePurposes.Update) continue;
 
                 if (strictSublang == true)
                 {
@@ -291,8 +291,8 @@ namespace TBProvider
 
             foreach (TBInfo tb in this.usedResources)
             {
-                if (tb.Purpose != ResourcePurposes.LT &&
-                    tb.Purpose != ResourcePurposes.T) continue;
+                if (tb.Purpose != ResourcePurposes.LookupUpdate &&
+                    tb.Purpose != ResourcePurposes.Update) continue;
 
                 if (strictSublang == true)
                 {

@@ -64,20 +64,20 @@ namespace TBProvider
         public System.Security.Cryptography.X509Certificates.X509Certificate2 CertificateData { get { return rentaZoServer.CertificateData; } }
         
         public TBProviderMQServer(string url, string username, string password, LoginTypes loginType)
-            : this(new MemoQTMSettings(RentaZoProviderTypes.ServerTM, url, username, password, loginType, new IResourceInfo[0])) { }
+            : this(new MemoQTMSettings(RentaZoProviderTypes.RentaZoServer, url, username, password, loginType, new IResourceInfo[0])) { }
         public TBProviderMQServer(MemoQTMSettings providerSettings)
         {
             exceptionList = new ConcurrentQueue<Exception>();
             usedResources = new List<IResourceInfo>();
 
             providerName = providerSettings.URL;
-            providerType = RentaZoProviderTypes.ServerTM;
+            providerType = RentaZoProviderTypes.RentaZoServer;
             settings = providerSettings;
             apiURL = settings.URL + AppData.ServerURLCommon;
             rentaZoServer = new RentaZoServerProxy(collectException, providerName, apiURL, false);
 
-            if (settings.LoginType == LoginTypes.NA)
-                settings.LoginType = LoginTypes.WindowsLogin;
+            if (settings.LoginType == LoginTypes.Undefined)
+                settings.LoginType = LoginTypes.Windows;
         }
 
         /// <summary>
@@ -512,7 +512,7 @@ namespace TBProvider
             if (tb == null)
                 return null;
 
-            TBEntry result = await rentaZoServer.Request<TBEntry>(HttpMethod.Get, apiURL + string.Format(AppData.ServerURLGetTBEntry, tbGuid), entryID);
+            TBEntry result = await rentaZoServer.Request<TBEntry>(HttpMethod.Get, apiURL + string.Format(AppData.ServerURLGetTBEntry, tbGuid, entryID));
 
             if (result == null) 
                 return null;
@@ -558,14 +558,14 @@ namespace TBProvider
             else if(e is UnauthorizedTBReadException)
             {
                 if (tbGuid != "")
-                    SetResourcePurpose(new Guid(tbGuid), ResourcePurposes.ReadOnly);
+                    SetResourcePurpose(new Guid(tbGuid), ResourcePurposes.Lookup);
                 e.Data.Add("tb", tbName);
                 exceptionList.Enqueue(e);
             }
             else if(e is UnauthorizedTBWriteException)
             {
                 if(tbGuid != "")
-                    SetResourcePurpose(new Guid(tbGuid), ResourcePurposes.Write);
+                    SetResourcePurpose(new Guid(tbGuid), ResourcePurposes.Update);
                 e.Data.Add("tb", tbName);
                 exceptionList.Enqueue(e);
             }

@@ -4,6 +4,7 @@ using Common.LT_TMTBServiceReference;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security.Authentication;
 using System.Threading.Tasks;
 
 namespace TBProvider
@@ -39,7 +40,7 @@ namespace TBProvider
 			{
 				try
 				{
-					this.Login(providerSettings.UserName, providerSettings.Password, LoginTypes.CachedCredentials);
+					this.Login(providerSettings.UserName, providerSettings.Password, LoginTypes.SimpleLT);
 				}
 				catch (Exception e)
 				{
@@ -48,10 +49,10 @@ namespace TBProvider
 			}
 		}
 
-		public TBProviderLT(string userName, string password) : this(new MemoQTMSettings(RentaZoProviderTypes.LanguageTerminal, AppData.LTUrl, userName, password, LoginTypes.CachedCredentials, new IResourceInfo[0]))
+		public TBProviderLT(string userName, string password) : this(new MemoQTMSettings(RentaZoProviderTypes.LanguageTerminal, AppData.LTUrl, userName, password, LoginTypes.SimpleLT, new IResourceInfo[0]))
 		{ }
 
-		public override void Login(string userName, string password, LoginTypes loginType = LoginTypes.CachedCredentials)
+		public override void Login(string userName, string password, LoginTypes loginType = LoginTypes.SimpleLT)
 		{
 			try
 			{
@@ -123,7 +124,7 @@ namespace TBProvider
 					GetSTResult rVal = CasSessionManager.GetST(settings.UserName, settings.Password);
 					string tgt = rVal.Tgt;
 					userServiceClient.setTGT(tgt);
-					retVal = userServiceClient.getAuthenticatedLink(authenticatedLink.ProfilePage, null);
+					retVal = userServiceClient.getAuthenticatedLink(authenticatedLink.profile, null);
 				}
 			}
 			catch (Exception)
