@@ -231,7 +231,7 @@ namespace TBProvider
             }
             catch(Exception e)
             {
-                collectException(e);
+                collectException(e, TBGuid);
             }
         }
 
@@ -275,7 +275,7 @@ namespace TBProvider
             {
                 await rentaZoServer.Request(HttpMethod.Post, apiURL + string.Format(AppData.ServerURLTBDeleteEntry, TBGuid, entryID), null);
             }
-            catch (Exception e) { collectException(e); }
+            catch (Exception e) { collectException(e, TBGuid); }
         }
 
         public override async Task UpdateTBEntry(TBEntry entry, string sourceLang, string targetLang, bool strictSubLang)
@@ -315,9 +315,9 @@ namespace TBProvider
 
             try
             {
-                rentaZoServer.Request(HttpMethod.Post, apiURL + string.Format(AppData.ServerURLTBUpdateEntry, TBGuid, entry.Id), entry).ConfigureAwait(false);
+                rentaZoServer.Request(HttpMethod.Post, apiURL + string.Format(AppData.ServerURLTBUpdateEntry, TBGuid, entry.Id), entry).Wait();
             }
-            catch (Exception e) { collectException(e); }
+            catch (Exception e) { collectException(e, TBGuid); }
         }
 
         /// <summary>
