@@ -35,13 +35,14 @@ namespace RentaZoStub
 	}
 
 	[ServiceContract(Namespace = "http://v3.user.ws.frontend.lt.kilgray.precognox.com/", Name = "UserServiceV3")]
-	[XmlSerializerFormat]
 	public interface IUserStubService
 	{
 		[OperationContract(Action = "setTgt", ReplyAction = "*")]
+		[XmlSerializerFormat]
 		setTGTResponse setTGT(setTGT request);
 
 		[OperationContract(Action = "getAuthenticatedLink", ReplyAction = "*")]
+		[XmlSerializerFormat]
 		getAuthenticatedLinkResponse getAuthenticatedLink(getAuthenticatedLink request);
 	}
 
@@ -172,24 +173,29 @@ namespace RentaZoStub
 		{
 			lock (dataLock)
 			{
-				string user = serviceTicketUser(currentTicket());
-				if (user == null)
-					throw new FaultException("The request carries no valid service ticket.");
 				try
 				{
+					string user = serviceTicketUser(currentTicket());
+					if (user == null)
+						throw new FaultException("The request carries no valid service ticket.");
 					return operation(user);
 				}
 				catch (StubException e)
 				{
 					throw new FaultException(e.ErrorCode + ": " + e.Message);
 				}
+				catch (Exception e) when (!(e is FaultException))
+				{
+					Console.Error.WriteLine(e);
+					throw;
+				}
 			}
 		}
 
 		private static string currentTicket()
 		{
-			Uri uri = OperationContext.Current.IncomingMessageProperties.Via ?? OperationContext.Current.IncomingMessageHeaders.To;
-			return uri == null ? null : uri.Query.TrimStart('?').Split('&').Where(p => p.StartsWith("ticket="))
+			var http = (System.ServiceModel.Channels.HttpRequestMessageProperty)OperationContext.Current.IncomingMessageProperties[System.ServiceModel.Channels.HttpRequestMessageProperty.Name];
+			return http.QueryString.Split('&').Where(p => p.StartsWith("ticket="))
 				.Select(p => Uri.UnescapeDataString(p.Substring("ticket=".Length))).FirstOrDefault();
 		}
 
