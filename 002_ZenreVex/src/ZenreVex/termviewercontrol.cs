@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Resources;
-using Sdl.Core.Globalization;
 using TBProvider;
 
 namespace TradosPlugin
@@ -21,6 +20,7 @@ namespace TradosPlugin
 		public TermViewerControl()
 		{
 			InitializeComponent();
+			initializeControls();
 			dgvEntries.AutoGenerateColumns = false;
 			dgvTerms.AutoGenerateColumns = false;
 		}
