@@ -25,12 +25,12 @@ namespace Tests
 			free.Start();
 			int port = ((IPEndPoint)free.LocalEndpoint).Port;
 			free.Stop();
-			Stub = new RentaZoStubServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.json"));
+			Stub = new RentaZoStubServer(Path.Combine(Path.GetDirectoryName(typeof(StubServerTests).Assembly.Location), "seed.json"));
 			Stub.Start(port);
 			Environment.SetEnvironmentVariable("RENTAZO_LT_URL", Stub.BaseUrl);
 		}
 
-		public void Dispose()
+		public virtual void Dispose()
 		{
 			Stub.Stop();
 		}

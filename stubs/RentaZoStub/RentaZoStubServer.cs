@@ -67,6 +67,8 @@ namespace RentaZoStub
 
 		public void Start(int port)
 		{
+			// Mono's ServiceHost keeps pool threads blocked while it listens: leave room for the requests.
+			System.Threading.ThreadPool.SetMinThreads(32, 32);
 			BaseUrl = "http://127.0.0.1:" + port + "/";
 			listener = new HttpListener();
 			listener.Prefixes.Add("http://*:" + port + "/cas/");

@@ -214,7 +214,7 @@ namespace TradosPlugin
 				termManager.SaveEntries();
 
 				// refresh detail view
-				displayDetails(currentEntry, dgvEntries.CurrentCell.ColumnIndex == 0 ? sourceLanguage : currentTargetLang);
+				displayDetails(currentEntry, dgvEntries.CurrentCell != null && dgvEntries.CurrentCell.ColumnIndex == 0 ? sourceLanguage : currentTargetLang);
 			}
 			catch (Exception ex)
 			{
