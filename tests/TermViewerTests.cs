@@ -36,6 +36,7 @@ namespace Tests
 
 		public override void Dispose()
 		{
+			manager.CancelChanges();	// no unsaved-changes question when a test ends early
 			window.Dispose();
 			base.Dispose();
 		}
@@ -217,13 +218,14 @@ namespace Tests
 		}
 
 		[Fact]
-		public void UnsavedChangesAreAskedAboutBeforeANewSearch()
+		public void UnsavedChangesAreAskedAboutBeforeANewSearchAndOnClose()
 		{
 			search("keyboard");
 			click("pbDelete");
 			answer(DialogResult.Cancel);
 			search("car");
-			Assert.Equal(new[] { "keyboard", "keyboard" }, new[] { control<TextBox>("txtSearch").Text == "car" ? "keyboard" : "", manager.DisplayEntries.Single().GetLanguageTerms("eng") });
+			Assert.Equal(new[] { "keyboard | Tastatur" }, rows());	// the search did not run
+			Assert.Equal("keyboard", manager.DisplayEntries.Single().GetLanguageTerms("eng"));
 			Assert.True(manager.HasChanges);
 
 			answer(DialogResult.No);
@@ -236,6 +238,11 @@ namespace Tests
 			search("car");
 			Assert.Null(stored(Computing, 7));
 			Assert.Equal(new[] { "car; automobile | Auto; Wagen" }, rows());
+
+			click("pbDelete");
+			answer(DialogResult.Yes);
+			window.Close();
+			Assert.Null(stored(Automotive, 1));
 		}
 
 		[Fact]
