@@ -24,7 +24,15 @@ namespace TradosPlugin
 
 		public bool HasChanges
 		{
-			get { return DisplayEntries.Any(e => e.Status != EntryStatus.NoChange && !savedDeletions.Contains(e)); }
+			get { return unsavedChanges().Any(); }
+		}
+
+		/// <summary>
+		/// The entries marked changed whose change is not saved yet (a saved deletion keeps its mark).
+		/// </summary>
+		private List<TBEntryRepresentation> unsavedChanges()
+		{
+			return DisplayEntries.Where(e => e.Status != EntryStatus.NoChange && !savedDeletions.Contains(e)).ToList();
 		}
 
 		public void SetDisplayEntries(List<TBEntryRepresentation> entries)
@@ -88,7 +96,7 @@ namespace TradosPlugin
 		/// </summary>
 		public void SaveEntries()
 		{
-			foreach (TBEntryRepresentation entry in DisplayEntries.Where(e => e.Status != EntryStatus.NoChange && !savedDeletions.Contains(e)))
+			foreach (TBEntryRepresentation entry in unsavedChanges())
 			{
 				TBProviderBase provider = providers.Cast<TBProviderBase>().FirstOrDefault(p => p.ProviderName == entry.ProviderName);
 				if (provider == null)
