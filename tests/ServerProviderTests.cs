@@ -153,6 +153,8 @@ namespace Tests
 			provider.UpdateTBEntry(contract.TBEntry, Legal);
 			Assert.IsType<UnauthorizedTBWriteException>(Assert.Single(provider.ExceptionList));
 			Assert.Equal("Vertrag", (await provider.GetTBEntry(Legal, 4)).GetLanguageTerms("ger"));
+			Assert.Equal(ResourcePurposes.Lookup, provider.GetResource(Legal).Purpose);
+			Assert.Contains("Vertrag", await lookupTerms(provider, "contract"));
 		}
 
 		[Fact]

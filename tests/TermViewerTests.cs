@@ -13,14 +13,19 @@ namespace Tests
 {
 	public class TermViewerTests : StubServerTests
 	{
-		private readonly TerminologyProviderRentaZo terminologyProvider;
-		private readonly TermViewerControl viewer;
-		private readonly Form window;
+		private TerminologyProviderRentaZo terminologyProvider;
+		private TermViewerControl viewer;
+		private Form window;
 
 		public TermViewerTests()
 		{
+			open("anna");
+		}
+
+		private void open(string user)
+		{
 			// as the example host does: the server's termbases used for lookup and update
-			terminologyProvider = new TerminologyProviderRentaZo(new[] { Settings("anna", "anna-pass") });
+			terminologyProvider = new TerminologyProviderRentaZo(new[] { Settings(user, user + "-pass") });
 			foreach (TBProviderBase provider in terminologyProvider.ProviderManager)
 				foreach (IResourceInfo tb in provider.ListResources())
 				{
@@ -162,6 +167,27 @@ namespace Tests
 			TBEntryRepresentation engine = stored(Automotive, 2);
 			Assert.Equal(new[] { "Triebwerk", "Engines", "engine" }, new[] { engine.GetLanguageTerms("ger"), engine.TBEntry.Domain, engine.GetLanguageTerms("eng") });
 			Assert.False(manager.HasChanges);
+		}
+
+		[Fact]
+		public void RefusedSaveIsShownAndStaysUnsaved()
+		{
+			window.Dispose();
+			open("ben");	// Legal is read-only for ben
+			search("contract");
+			entries.CurrentCell = entries[1, 0];
+			Application.DoEvents();
+			control<TextBox>("txtClient").Text = "Someone else";
+			string message = null;
+			onNextDialog(box =>
+			{
+				message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+				box.DialogResult = DialogResult.OK;
+			});
+			click("pbSave");
+			Assert.StartsWith("Legal: ", message);
+			Assert.True(manager.HasChanges);
+			Assert.NotEqual("Someone else", stored(Legal, 4).TBEntry.Client);
 		}
 
 		[Fact]

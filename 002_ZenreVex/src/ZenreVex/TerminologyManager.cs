@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -92,27 +93,34 @@ namespace TradosPlugin
 		}
 
 		/// <summary>
-		/// Writes each changed entry to its provider's termbase, then clears the marks.
+		/// Writes each changed entry to its provider's termbase, then clears the marks of those written.
+		/// An entry whose write the provider collected an error for stays unsaved; the errors are thrown together at the end.
 		/// </summary>
 		public void SaveEntries()
 		{
+			var failures = new List<string>();
 			foreach (TBEntryRepresentation entry in unsavedChanges())
 			{
 				TBProviderBase provider = providers.Cast<TBProviderBase>().FirstOrDefault(p => p.ProviderName == entry.ProviderName);
 				if (provider == null)
 					continue;
+				provider.ClearExceptions();
 				if (entry.Status == EntryStatus.New)
 					Task.Run(() => provider.AddTBEntry(entry.TBEntry, entry.OriginalTBGuid)).Wait();
 				else if (entry.Status == EntryStatus.Updated)
 					Task.Run(() => provider.UpdateTBEntry(entry.TBEntry, entry.OriginalTBGuid)).Wait();
 				else
-				{
 					Task.Run(() => provider.DeleteTBEntry(entry.TBEntry.Id, entry.OriginalTBGuid)).Wait();
+				List<Exception> errors = provider.ExceptionList;
+				if (errors.Count > 0)
+					failures.Add(entry.TBName + ": " + string.Join(" ", errors.Select(e => e.Message)));
+				else if (entry.Status == EntryStatus.Deleted)
 					savedDeletions.Add(entry);
-					continue;
-				}
-				entry.Status = EntryStatus.NoChange;
+				else
+					entry.Status = EntryStatus.NoChange;
 			}
+			if (failures.Count > 0)
+				throw new Exception(string.Join(Environment.NewLine, failures));
 		}
 
 		/// <summary>

@@ -558,14 +558,14 @@ namespace TBProvider
             else if(e is UnauthorizedTBReadException)
             {
                 if (tbGuid != "")
-                    SetResourcePurpose(new Guid(tbGuid), ResourcePurposes.Lookup);
+                    SetResourcePurpose(new Guid(tbGuid), ResourcePurposes.Update);
                 e.Data.Add("tb", tbName);
                 exceptionList.Enqueue(e);
             }
             else if(e is UnauthorizedTBWriteException)
             {
                 if(tbGuid != "")
-                    SetResourcePurpose(new Guid(tbGuid), ResourcePurposes.Update);
+                    SetResourcePurpose(new Guid(tbGuid), ResourcePurposes.Lookup);
                 e.Data.Add("tb", tbName);
                 exceptionList.Enqueue(e);
             }
