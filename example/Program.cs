@@ -37,7 +37,9 @@ namespace TermViewerExample
 
 			Application.EnableVisualStyles();
 			var window = new Form { Text = "rentaZo term viewer", ClientSize = new Size(900, 500) };
-			window.Controls.Add(new TermViewerControl(terminologyProvider, args[3], args[4]) { Dock = DockStyle.Fill });
+			var viewer = new TermViewerControl(terminologyProvider, args[3], args[4]) { Dock = DockStyle.Fill };
+			window.Controls.Add(viewer);
+			window.FormClosing += (sender, e) => viewer.Dispose();	// as a host closes its views: the viewer asks about unsaved changes
 			Application.Run(window);
 		}
 	}
