@@ -54,13 +54,14 @@ namespace Tests
 		}
 
 		[Fact]
-		public void SupportsLangDirNeedsAnUpdateResource()
+		public void SupportsLangDirNeedsALookupOrUpdateResource()
 		{
 			var p = provider();
 			Assert.True(p.SupportsLangDir("eng-GB", "ger-CH", false, false));
 			Assert.False(p.SupportsLangDir("eng-GB", "ger", false, true)); // a code without its sub-language
 			Assert.False(p.SupportsLangDir("eng-GB", "ger-CH", false, true));
-			Assert.False(p.SupportsLangDir("eng-US", "fre-FR", false, false));
+			Assert.True(p.SupportsLangDir("eng-US", "fre-FR", false, false));	// lookup only
+			Assert.False(p.SupportsLangDir("eng-US", "spa-ES", false, false));
 			p.IsActive = false;
 			Assert.False(p.SupportsLangDir("eng-GB", "ger-CH", false, false));
 			Assert.Empty(p.GetLookupResources("eng-US", "ger-DE", false, true));

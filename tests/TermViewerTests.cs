@@ -120,6 +120,9 @@ namespace Tests
 			Assert.Equal(new[] { "English", "German" }, entries.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
 			Assert.Equal("Target language:", control<Label>("lblTargetLang").Text);
 			Assert.Equal("Created by:", control<Label>("lblCreatedBy").Text);
+
+			var italian = new TermViewerControl(terminologyProvider, "eng", "ita");	// no termbase has Italian
+			Assert.Equal("Italian", italian.Controls.Find("dgvEntries", true).OfType<DataGridView>().Single().Columns[1].HeaderText);
 		}
 
 		[Fact]
@@ -150,6 +153,11 @@ namespace Tests
 			Application.DoEvents();
 			Assert.Equal("engine", control<DataGridView>("dgvTerms")[0, 0].Value);
 			Assert.Equal("A machine that turns fuel into motion.", control<TextBox>("txtDefinition").Text);
+
+			control<ComboBox>("cmbTargetLang").SelectedIndex = 0;	// French, which Automotive lacks
+			entries.CurrentCell = entries[1, 0];
+			Application.DoEvents();
+			Assert.Equal(new[] { "Automotive", "" }, new[] { "lblTermBase", "txtDefinition" }.Select(n => control<Control>(n).Text));
 		}
 
 		[Fact]
@@ -167,6 +175,19 @@ namespace Tests
 			TBEntryRepresentation engine = stored(Automotive, 2);
 			Assert.Equal(new[] { "Triebwerk", "Engines", "engine" }, new[] { engine.GetLanguageTerms("ger"), engine.TBEntry.Domain, engine.GetLanguageTerms("eng") });
 			Assert.False(manager.HasChanges);
+		}
+
+		[Fact]
+		public void DeletedTermIsSaved()
+		{
+			search("car");
+			entries.CurrentCell = entries[1, 0];
+			Application.DoEvents();
+			var terms = control<DataGridView>("dgvTerms");
+			terms.Rows[0].Selected = true;
+			click("pbDeleteTerm");
+			click("pbSave");
+			Assert.Equal("Wagen", stored(Automotive, 1).GetLanguageTerms("ger"));
 		}
 
 		[Fact]

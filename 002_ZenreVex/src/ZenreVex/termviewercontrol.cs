@@ -42,7 +42,7 @@ namespace TradosPlugin
 			ResourceManager rm = new ResourceManager("ResourceStrings.Languages",
 				typeof(ResourceStrings.Languages).Assembly);
 			colSource.HeaderText = rm.GetString(sourceLang);
-			colTarget.HeaderText = (cmbTargetLang.SelectedItem as LanguageInfo).LanguageName;
+			colTarget.HeaderText = ix == -1 ? rm.GetString(targetLang) : (cmbTargetLang.SelectedItem as LanguageInfo).LanguageName;
 			handleEvents = true;
 		}
 
@@ -94,6 +94,7 @@ namespace TradosPlugin
 
 			if (tbEntry[lang] == null)
 			{
+				txtDefinition.Text = "";
 				handleEvents = true;
 				return;
 			}
@@ -398,6 +399,7 @@ namespace TradosPlugin
 			foreach (DataGridViewRow row in dgvTerms.SelectedRows)
 			{
 				dgvTerms.Rows.RemoveAt(row.Index);
+				entryHasChanged = true;
 			}
 			saveTerms();
 		}

@@ -292,6 +292,7 @@ namespace TBProvider
             foreach (TBInfo tb in this.usedResources)
             {
                 if (tb.Purpose != ResourcePurposes.LookupUpdate &&
+                    tb.Purpose != ResourcePurposes.Lookup &&
                     tb.Purpose != ResourcePurposes.Update) continue;
 
                 if (strictSublang == true)
