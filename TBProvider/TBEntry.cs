@@ -78,8 +78,7 @@ namespace TBProvider
         {
             get
             {
-                var l = Languages.FirstOrDefault(l1 => l1.Language.Equals(langCode, StringComparison.OrdinalIgnoreCase));
-                return (l == null) ? null : l;
+                return Languages.FirstOrDefault(l1 => l1.Language.Equals(langCode, StringComparison.OrdinalIgnoreCase));
             }
         }
 

@@ -31,12 +31,12 @@ namespace TBProvider
         /// <param name="language">The language to get the terms of.</param>
         public string GetLanguageTerms(string language)
         {
-            var L = TBEntry.Languages.FirstOrDefault(l1 => l1.Language.Equals(language, StringComparison.OrdinalIgnoreCase));
-            if (L == null || L.TermItems == null) return "";
+            var languageItem = TBEntry.Languages.FirstOrDefault(l1 => l1.Language.Equals(language, StringComparison.OrdinalIgnoreCase));
+            if (languageItem == null || languageItem.TermItems == null) return "";
             else
             {
                 var result = new StringBuilder();
-                foreach (var item in L.TermItems)
+                foreach (var item in languageItem.TermItems)
                 {
                     result.Append(item.Text + "; ");
                 }

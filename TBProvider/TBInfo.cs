@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 
 namespace TBProvider
@@ -21,33 +20,33 @@ namespace TBProvider
 
         public TBInfo() { }
 
-        public TBInfo(Guid guid, string name, string owner, int entryCount, Common.ResourceAccessLevel permissions, Common.ResourcePurposes sdlPurpose, string pr, string cl, string sub, string dom, params string[] languageCodes)
+        public TBInfo(Guid guid, string name, string owner, int entryCount, Common.ResourceAccessLevel permissions, Common.ResourcePurposes sdlPurpose, string project, string client, string subject, string domain, params string[] languageCodes)
         {
             AccessLevel = permissions;
-            Client = cl;
-            Domain = dom;
+            Client = client;
+            Domain = domain;
             FriendlyName = name;
             NumEntries = entryCount;
-            Project = pr;
+            Project = project;
             Languages = languageCodes;
-            Subject = sub;
+            Subject = subject;
             TBGuid = guid;
             Owner = owner;
             Purpose = sdlPurpose;
         }
 
-        public TBInfo(Common.LT_TMTBServiceReference.TBInfo LTTBInfo)
+        public TBInfo(Common.LT_TMTBServiceReference.TBInfo ltTBInfo)
         {
-            AccessLevel = (Common.ResourceAccessLevel)LTTBInfo.AccessLevel;
-            Client = LTTBInfo.Client;
-            Domain = LTTBInfo.Domain;
-            FriendlyName = LTTBInfo.FriendlyName;
-            NumEntries = LTTBInfo.NumEntries;
-            Project = LTTBInfo.Project;
-            Languages =((List<string>)LTTBInfo.Languages).ToArray();
-            Subject = LTTBInfo.Subject;
-            TBGuid = new Guid(LTTBInfo.TBGuid);
-            Owner = LTTBInfo.TBOwner;
+            AccessLevel = (Common.ResourceAccessLevel)ltTBInfo.AccessLevel;
+            Client = ltTBInfo.Client;
+            Domain = ltTBInfo.Domain;
+            FriendlyName = ltTBInfo.FriendlyName;
+            NumEntries = ltTBInfo.NumEntries;
+            Project = ltTBInfo.Project;
+            Languages = ltTBInfo.Languages.ToArray();
+            Subject = ltTBInfo.Subject;
+            TBGuid = new Guid(ltTBInfo.TBGuid);
+            Owner = ltTBInfo.TBOwner;
             Purpose = default(Common.ResourcePurposes);
         }
 

@@ -72,7 +72,7 @@ namespace TBProvider
 				// Have to put in the username/password for everything to work
 				CurrentLTSettings.RefreshCredentials(userName, password);
 
-				GetSTResult gsrResult = CasSessionManager.GetST(userName, password);
+				CasSessionManager.GetST(userName, password);
 
 				isLoggedIn = true;
 				isActive = true;
@@ -97,7 +97,7 @@ namespace TBProvider
 
 			try
 			{
-				GetSTResult gsrResult = CasSessionManager.GetST(username, pwd);
+				CasSessionManager.GetST(username, pwd);
 				isLoggedIn = true;
 
 				if (usedResources == null || usedResources.Count == 0)
@@ -532,8 +532,7 @@ namespace TBProvider
 
 		public override IProviderBase Clone()
 		{
-			TBProviderLT shallowCopy = new TBProviderLT(this.Settings.Clone());
-			return shallowCopy;
+			return new TBProviderLT(this.Settings.Clone());
 		}
 
 		protected override bool collectException(Exception e, string tmGuid = "", string tmName = "")

@@ -82,8 +82,7 @@ namespace TBProvider
         /// <returns></returns>
         public TBEntryRepresentation GetTBEntry(string tbGuid, int entryID)
         {
-            TBEntryRepresentation result = getTBEntry(tbGuid, entryID).Result;
-            return result;
+            return getTBEntry(tbGuid, entryID).Result;
         }
 
         /// <summary>

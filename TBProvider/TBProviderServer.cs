@@ -500,8 +500,6 @@ namespace TBProvider
 
         public override async Task<TBEntryRepresentation> GetTBEntry(string tbGuid, int entryID)
         {
-            List<TBEntry> entries = new List<TBEntry>();
-
             if (!IsLoggedIn)
                 Login(settings.UserName, settings.Password, settings.LoginType);
 
@@ -517,14 +515,12 @@ namespace TBProvider
             if (result == null) 
                 return null;
 
-            TBEntryRepresentation repr = new TBEntryRepresentation(result, EntryStatus.NoChange, tbGuid, tb.FriendlyName, providerName);
-            return repr;
+            return new TBEntryRepresentation(result, EntryStatus.NoChange, tbGuid, tb.FriendlyName, providerName);
         }
         
         public override IProviderBase Clone()
         {
-            TBProviderBase clone = new TBProviderMQServer(settings.Clone());
-            return clone;
+            return new TBProviderMQServer(settings.Clone());
         }
 
         /// <summary>

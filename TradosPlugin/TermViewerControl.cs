@@ -47,13 +47,13 @@ namespace TradosPlugin
 		}
 
 		// display given entry
-		internal void DisplayEntry(TBEntryRepresentation mqEntry)
+		internal void DisplayEntry(TBEntryRepresentation entry)
 		{
-			if (mqEntry == null)
+			if (entry == null)
 				termManager.SetDisplayEntries(null);
 			else
 			{
-				List<TBEntryRepresentation> entryList = new List<TBEntryRepresentation>() { mqEntry };
+				List<TBEntryRepresentation> entryList = new List<TBEntryRepresentation>() { entry };
 				termManager.SetDisplayEntries(entryList);
 			}
 			dgvEntries.DataSource = null;

@@ -258,9 +258,9 @@ namespace Common.RentaZoServerTypes
 		{
 			using (var responseStream = await responseMessage.Content.ReadAsStreamAsync().ConfigureAwait(false))
 			{
-				using (System.IO.StreamReader readponseReader = new System.IO.StreamReader(responseStream))
+				using (System.IO.StreamReader responseReader = new System.IO.StreamReader(responseStream))
 				{
-					string jsonMessage = readponseReader.ReadToEnd();
+					string jsonMessage = responseReader.ReadToEnd();
 					return (T)JsonConvert.DeserializeObject(jsonMessage, typeof(T));
 				}
 			}
@@ -272,9 +272,9 @@ namespace Common.RentaZoServerTypes
 			{
 				using (var responseStream = await responseMessage.Content.ReadAsStreamAsync().ConfigureAwait(false))
 				{
-					using (System.IO.StreamReader readponseReader = new System.IO.StreamReader(responseStream))
+					using (System.IO.StreamReader responseReader = new System.IO.StreamReader(responseStream))
 					{
-						string jsonMessage = readponseReader.ReadToEnd();
+						string jsonMessage = responseReader.ReadToEnd();
 						RequestError err = (RequestError)JsonConvert.DeserializeObject(jsonMessage, typeof(RequestError));
 						bool resendRequest = false;
 						if (collectException(err, operation, out resendRequest))
@@ -456,7 +456,7 @@ namespace Common.RentaZoServerTypes
 
 			if (presentedCer.NotAfter < DateTime.Now)
 			{
-				collectExceptionFunction.Invoke(new ExpiredCertificateException(string.Format("The certificate for {0} has expired.", serverName))); ;
+				collectExceptionFunction.Invoke(new ExpiredCertificateException(string.Format("The certificate for {0} has expired.", serverName)));
 				return false;
 			}
 			else if (sslPolicyErrors == SslPolicyErrors.RemoteCertificateNameMismatch)
