@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Security.Authentication;
 using System.Threading.Tasks;
 using Common;
@@ -31,6 +32,16 @@ namespace Tests
 			Assert.False(refused.IsActive);
 			Assert.IsType<AuthenticationException>(Assert.Single(refused.ExceptionList));
 			Assert.Empty(refused.ListResources());
+
+			var down = new HttpListener();
+			down.Prefixes.Add("http://*:" + new Uri(Stub.BaseUrl).Port + "/down/");
+			down.Start();
+			down.GetContextAsync().ContinueWith(t => { t.Result.Response.StatusCode = 503; t.Result.Response.Close(); });
+			var unavailable = new TBProviderMQServer(new MemoQTMSettings(RentaZoProviderTypes.RentaZoServer, Stub.BaseUrl + "down/", "anna", StringEncoder.EncryptText("anna-pass"), LoginTypes.RentaZoServer, new IResourceInfo[0]));
+			unavailable.Login("anna", unavailable.Settings.Password, LoginTypes.RentaZoServer);
+			down.Close();
+			Assert.False(unavailable.IsLoggedIn);
+			Assert.IsType<ServerException>(Assert.Single(unavailable.ExceptionList));
 		}
 
 		[Fact]
@@ -123,13 +134,19 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ExpiredTokenLogsInAgainAndResends()
+		public async Task ExpiredTokenLogsInAgainAndResends()
 		{
 			var provider = ServerProvider();
 			Stub.ExpireTokens();
 			Assert.Equal(3, provider.ListResources().Length);
 			Assert.Empty(provider.ExceptionList);
 			Assert.Equal(1, Stub.ActiveTokens);
+
+			Stub.ExpireTokens();
+			Assert.Null(await provider.GetTBEntry(Legal, -1));
+			Stub.ExpireTokens();
+			Assert.Equal(3, provider.ListResources().Length);
+			Assert.IsType<GeneralServerException>(Assert.Single(provider.ExceptionList));
 		}
 
 		[Fact]

@@ -170,7 +170,7 @@ namespace Common.RentaZoServerTypes
 					var res = await this.Request<T>(method, url, param).ConfigureAwait(false);
 					return res;
 				}
-				if ((param != null) && !(param is LoginParam))
+				if ((param == null) || !(param is LoginParam))
 					resendCount = 0;
 				return default(T);
 			}
@@ -276,6 +276,8 @@ namespace Common.RentaZoServerTypes
 					{
 						string jsonMessage = responseReader.ReadToEnd();
 						RequestError err = (RequestError)JsonConvert.DeserializeObject(jsonMessage, typeof(RequestError));
+						if (err == null)
+							throw new JsonSerializationException("The error response has no body.");
 						bool resendRequest = false;
 						if (collectException(err, operation, out resendRequest))
 							return resendRequest;
@@ -449,12 +451,13 @@ namespace Common.RentaZoServerTypes
 
 			// Keep the presented certificate
 			X509Certificate2 presentedCer = new X509Certificate2();
-			presentedCer.Import(certificate.GetRawCertData());
+			if (certificate != null)
+				presentedCer.Import(certificate.GetRawCertData());
 
 			CertificateAccepted = false;
 			CertificateData = null;
 
-			if (presentedCer.NotAfter < DateTime.Now)
+			if ((certificate != null) && (presentedCer.NotAfter < DateTime.Now))
 			{
 				collectExceptionFunction.Invoke(new ExpiredCertificateException(string.Format("The certificate for {0} has expired.", serverName)));
 				return false;
