@@ -20,7 +20,7 @@ namespace TBProvider
 
             for (int i = 0; i < ltTBHitsPerSegment.Length; i++)
             {
-                TBHits[i] = ltTBHitsPerSegment[i].Hits.Select(hit => new TBHit(hit)).ToArray();
+                TBHits[i] = (ltTBHitsPerSegment[i].Hits == null) ? new TBHit[0] : ltTBHitsPerSegment[i].Hits.Select(hit => new TBHit(hit)).ToArray();
             }
         }
 
@@ -41,6 +41,8 @@ namespace TBProvider
         {
             if (TBHits != null && tbHitsPerSegment.TBHits != null && tbHitsPerSegment.TBHits.Length != TBHits.Length)
                 throw new ArgumentException("The number of segments is not the same.");
+
+            if (tbHitsPerSegment.TBHits == null) return;
 
             if (TBHits == null) TBHits = new TBHit[tbHitsPerSegment.TBHits.Length][];
 

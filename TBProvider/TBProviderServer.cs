@@ -542,7 +542,7 @@ namespace TBProvider
             }
             else if (e.InnerException != null) 
             {
-                collectException(e.InnerException);
+                collectException(e.InnerException, tbGuid, tbName);
             }
             else if(e is TBNotFoundException)
             {

@@ -90,6 +90,7 @@ namespace Tests
 			var hits = new TBHitsPerSegment(new[] { first, none });
 			Assert.Equal("Auto", hits.TBHits[0][0].Entry["ger"].TermItems[0].Text);
 			Assert.Empty(hits.TBHits[1]);
+			Assert.Empty(new TBHitsPerSegment(new[] { new LT.TBHitsPerSegment() }).TBHits[0]);
 
 			hits.AddHitsToEachSegment(new[] { none, first });
 			Assert.Single(hits.TBHits[0]);

@@ -106,6 +106,7 @@ namespace Tests
 			var all = new TBHitsPerSegment();
 			all.AddHitsToEachSegment(hits(new[] { "a" }, null));
 			all.AddHitsToEachSegment(hits(new[] { "b" }, new[] { "c" }));
+			all.AddHitsToEachSegment(new TBHitsPerSegment());
 			Assert.Equal(new[] { "a", "b" }, all.TBHits[0].Select(h => h.SourceTerm));
 			Assert.Equal(new[] { "c" }, all.TBHits[1].Select(h => h.SourceTerm));
 			Assert.Throws<ArgumentException>(() => all.AddHitsToEachSegment(hits(new[] { "d" })));
